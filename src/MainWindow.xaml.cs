@@ -1,5 +1,6 @@
 namespace WelriRex
 {
+    using System.IO;
     using System.Windows;
 
     /// <summary>
@@ -10,6 +11,20 @@ namespace WelriRex
         public MainWindow()
         {
             this.InitializeComponent();
+        }
+
+        private void Window_Drop(object sender, DragEventArgs e)
+        {
+            var files = e.Data.GetData(DataFormats.FileDrop) as string[];
+            foreach (var file in files ?? new string[0])
+            {
+                var view = new imageView();
+                view.imageName.Text = Path.GetFileName(file);
+                view.imagePath.Text = file;
+                view.imageSize.Text = new FileInfo(file).Length + " bytes";
+                view.btnClose.Click += (s, a) => this.imageList.Children.Remove(view);
+                this.imageList.Children.Add(view);
+            }
         }
     }
 }
